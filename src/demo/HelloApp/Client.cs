@@ -72,8 +72,6 @@ public class Client
 
       HashMap tmpMap = null;
 
-      // With the shown servant this returns null, so the LoadFactor call below throws
-      // NullReferenceException, which the final catch reports.
       tmpMap = helloImpl.GetHashMap(6);
 
       System.Console.WriteLine("Success to get HashMap");

@@ -153,10 +153,10 @@ public class HelloInterfaceImpl : HelloInterfacePOA
    }
 
    /// <summary>
-   /// The argument is ignored and the result is always null.
+   /// A new, empty map with the argument as its initial capacity.
    /// </summary>
    public override J2ee.Java.Util.HashMap GetHashMap(int arg0) {
-     return null;
+     return new J2ee.Java.Util.HashMapImpl(arg0);
    }
 
    public override void SetHashMap(J2ee.Java.Util.HashMap arg0) {
