@@ -13,18 +13,11 @@ namespace HelloApp.Tests
 {
 public class HelperTests
 {
-  static readonly ORB Server = ORB.Init(new string[0], null);
-  static readonly ORB Client = ORB.Init(new string[0], null);
-  static readonly POA ServerPOA = POAHelper.Narrow(Server.Resolve_Initial_References("RootPOA"));
-
-  static HelperTests()
-  {
-    ServerPOA.the_POAManager.Activate();
-  }
+  static readonly ORB Client = RemoteTests.Client;
 
   static Org.Omg.CORBA.Object Published(Servant servant)
   {
-    return Client.String_To_Object(Server.Object_To_String(ServerPOA.Servant_To_Reference(servant)));
+    return Client.String_To_Object(RemoteTests.Server.Object_To_String(RemoteTests.ServerPOA.Servant_To_Reference(servant)));
   }
 
   class OtherServant : Servant

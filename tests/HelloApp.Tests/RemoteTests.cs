@@ -67,9 +67,9 @@ public class Values : HelloInterfaceOperations
 
 public class RemoteTests
 {
-  static readonly ORB Server = ORB.Init(new string[0], null);
-  static readonly ORB Client = ORB.Init(new string[0], null);
-  static readonly POA ServerPOA = POAHelper.Narrow(Server.Resolve_Initial_References("RootPOA"));
+  internal static readonly ORB Server = ORB.Init(new string[0], null);
+  internal static readonly ORB Client = ORB.Init(new string[0], null);
+  internal static readonly POA ServerPOA = POAHelper.Narrow(Server.Resolve_Initial_References("RootPOA"));
 
   static RemoteTests()
   {
