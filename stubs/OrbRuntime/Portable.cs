@@ -245,7 +245,7 @@ public class OutputStream
   /// <summary>Type id, host, port and object key; null writes a null type id.</summary>
   public void Write_Object(CORBA.Object obj)
   {
-    Delegate d = (obj as ObjectImpl)?._Get_Delegate();
+    Delegate d = obj == null ? null : ((ObjectImpl) obj)._Get_Delegate();
     Write_String(d?.typeId);
     if (d == null)
       return;
