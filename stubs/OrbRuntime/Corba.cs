@@ -74,10 +74,9 @@ public class ORB
         return new CORBA_2_3.Portable.InputStream(this, Convert.FromHexString(str.Substring(4))).Read_Object();
       if (str.StartsWith("corbaloc::"))
       {
-        string address = str.Substring(10, str.IndexOf('/') - 10);
-        int colon = address.LastIndexOf(':');
+        int slash = str.IndexOf('/'), colon = str.LastIndexOf(':', slash);
         ObjectRef obj = new ObjectRef();
-        obj._Set_Delegate(new Portable.Delegate(this, "", address.Substring(0, colon), int.Parse(address.Substring(colon + 1)), str.Substring(str.IndexOf('/') + 1)));
+        obj._Set_Delegate(new Portable.Delegate(this, "", str.Substring(10, colon - 10), int.Parse(str.Substring(colon + 1, slash - colon - 1)), str.Substring(slash + 1)));
         return obj;
       }
     }
