@@ -15,11 +15,6 @@ public class HelperTests
 {
   static readonly ORB Client = RemoteTests.Client;
 
-  static Org.Omg.CORBA.Object Published(Servant servant)
-  {
-    return Client.String_To_Object(RemoteTests.Server.Object_To_String(RemoteTests.ServerPOA.Servant_To_Reference(servant)));
-  }
-
   class OtherServant : Servant
   {
     public override string[] _All_Interfaces(POA poa, byte[] objectId) { return new[] { "IDL:Other:1.0" }; }
@@ -29,7 +24,7 @@ public class HelperTests
   public void HelloInterfaceTravelsInAnAnyAndNarrowsOnlyToItsType()
   {
     Values values = new Values();
-    HelloInterface hello = HelloInterfaceHelper.Narrow(Published(new HelloInterfacePOATie(values)));
+    HelloInterface hello = RemoteTests.Remote(new HelloInterfacePOATie(values));
     Any any = new Any();
     HelloInterfaceHelper.Insert(any, hello);
     Assert.True(HelloInterfaceHelper.Type().Equal(any.Type()));
@@ -38,7 +33,7 @@ public class HelperTests
 
     Assert.Throws<MARSHAL>(() => HelloInterfaceHelper.Extract(J2eeUtil.ConvToAny(IntegerHelper.Create(Client, 1))));
     Assert.Null(HelloInterfaceHelper.Narrow(null));
-    Org.Omg.CORBA.Object other = Published(new OtherServant());
+    Org.Omg.CORBA.Object other = RemoteTests.Published(new OtherServant());
     Assert.Throws<BAD_PARAM>(() => HelloInterfaceHelper.Narrow(other));
     Assert.IsType<_HelloInterfaceStub>(HelloInterfaceHelper.Unchecked_Narrow(other));
     // No remote check: a reference to a server that is gone still narrows unchecked.
@@ -51,7 +46,7 @@ public class HelperTests
   public void HelloInterfaceReferenceCrossesAStream()
   {
     Values values = new Values();
-    HelloInterface hello = HelloInterfaceHelper.Narrow(Published(new HelloInterfacePOATie(values)));
+    HelloInterface hello = RemoteTests.Remote(new HelloInterfacePOATie(values));
     Org.Omg.CORBA.Portable.OutputStream output = new Org.Omg.CORBA_2_3.Portable.OutputStream(Client);
     HelloInterfaceHelper.Write(output, hello);
     HelloInterfaceHelper.Write(output, null);
@@ -88,8 +83,8 @@ public class HelperTests
   public void AnyCarriesReferencesValuesAndBoxedArraysOverTheWire()
   {
     Values values = new Values(), target = new Values();
-    HelloInterface remote = HelloInterfaceHelper.Narrow(Published(new HelloInterfacePOATie(values)));
-    HelloInterface hello = HelloInterfaceHelper.Narrow(Published(new HelloInterfacePOATie(target)));
+    HelloInterface remote = RemoteTests.Remote(new HelloInterfacePOATie(values));
+    HelloInterface hello = RemoteTests.Remote(new HelloInterfacePOATie(target));
 
     Any reference = new Any();
     HelloInterfaceHelper.Insert(reference, hello);

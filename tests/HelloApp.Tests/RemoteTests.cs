@@ -77,9 +77,14 @@ public class RemoteTests
   }
 
   /// <summary>The servant's reference as a client ORB gets it from the published string.</summary>
-  static HelloInterface Remote(Servant servant)
+  internal static Org.Omg.CORBA.Object Published(Servant servant)
   {
-    return HelloInterfaceHelper.Narrow(Client.String_To_Object(Server.Object_To_String(ServerPOA.Servant_To_Reference(servant))));
+    return Client.String_To_Object(Server.Object_To_String(ServerPOA.Servant_To_Reference(servant)));
+  }
+
+  internal static HelloInterface Remote(Servant servant)
+  {
+    return HelloInterfaceHelper.Narrow(Published(servant));
   }
 
   /// <summary>Same class and the same state in every field, recursively; references name the same object.</summary>
