@@ -26,7 +26,7 @@ public class NamingContextServant : Servant, InvokeHandler
     string name = string.Join("/", NameHelper.Read(input).Select(c => c.id + "." + c.kind));
     lock (_bindings)
     {
-      if (method == "bind" && !_bindings.ContainsKey(name))
+      if (method == "rebind")
       {
         _bindings[name] = input.Read_Object();
         return handler.CreateReply();
@@ -37,10 +37,10 @@ public class NamingContextServant : Servant, InvokeHandler
         reply.Write_Object(obj);
         return reply;
       }
-      if (method != "bind" && method != "resolve")
+      if (method != "resolve")
         throw new BAD_OPERATION(method);
       OutputStream failure = handler.CreateExceptionReply();
-      failure.Write_String(method == "bind" ? AlreadyBound.Id : NotFound.Id);
+      failure.Write_String(NotFound.Id);
       return failure;
     }
   }

@@ -1,5 +1,5 @@
 // Stand-in for the CosNaming client side (Org.Omg.CosNaming): the naming context interface, its
-// stub over the stand-in ORB, and the AlreadyBound and NotFound failures. The service itself is the
+// stub over the stand-in ORB, and the NotFound failure. The service itself is the
 // stand-in program in stubs/NameService.
 using System;
 using System.Linq;
@@ -22,7 +22,7 @@ public class NameComponent
 public interface NamingContextExt : Org.Omg.CORBA.Object
 {
   NameComponent[] To_Name(string sn);
-  void Bind(NameComponent[] n, Org.Omg.CORBA.Object obj);
+  void Rebind(NameComponent[] n, Org.Omg.CORBA.Object obj);
   Org.Omg.CORBA.Object Resolve(NameComponent[] n);
 }
 
@@ -81,9 +81,9 @@ public class _NamingContextExtStub : ObjectImpl, NamingContextExt
       : new NameComponent(c, "")).ToArray();
   }
 
-  public void Bind(NameComponent[] n, Org.Omg.CORBA.Object obj)
+  public void Rebind(NameComponent[] n, Org.Omg.CORBA.Object obj)
   {
-    OutputStream request = _Request("bind", true);
+    OutputStream request = _Request("rebind", true);
     NameHelper.Write(request, n);
     request.Write_Object(obj);
     Call(request);
@@ -104,8 +104,6 @@ public class _NamingContextExtStub : ObjectImpl, NamingContextExt
     }
     catch (Org.Omg.CORBA.Portable.ApplicationException e)
     {
-      if (e.GetId() == AlreadyBound.Id)
-        throw new AlreadyBound();
       if (e.GetId() == NotFound.Id)
         throw new NotFound();
       throw new UNKNOWN("Unexpected User Exception: " + e.GetId());
@@ -116,13 +114,6 @@ public class _NamingContextExtStub : ObjectImpl, NamingContextExt
 
 namespace Org.Omg.CosNaming.NamingContextPackage
 {
-public class AlreadyBound : Exception
-{
-  public const string Id = "IDL:omg.org/CosNaming/NamingContext/AlreadyBound:1.0";
-
-  public AlreadyBound() : base(Id) { }
-}
-
 public class NotFound : Exception
 {
   public const string Id = "IDL:omg.org/CosNaming/NamingContext/NotFound:1.0";

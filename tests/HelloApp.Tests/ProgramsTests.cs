@@ -120,28 +120,25 @@ public class ProgramsTests
         Assert.Contains("NotFound", unbound.Text);
       }
       using (Program server = new Program("src/Server", dir, naming))
-      {
-        // The client retries while the new server has not bound HelloService yet.
         for (int run = 1; run <= 2; run++)
-        {
-          string clientOut = null;
-          for (int i = 0; i < 100 && (clientOut == null || clientOut.Contains("NotFound")); i++)
-          {
-            using Program client = new Program("src/Client", dir, naming);
-            Assert.True(client.Exited(60));
-            clientOut = client.Text;
-          }
-          AssertFullRun(server, clientOut, run);
-        }
-
-        using (Program second = new Program("src/Server", dir, naming))
-        {
-          Assert.True(second.Exited(60));
-          Assert.Contains("Msg : IDL:omg.org/CosNaming/NamingContext/AlreadyBound:1.0", second.Text);
-        }
-        AssertFullRun(server, RunClient(dir, naming), 3);
-      }
+          AssertFullRun(server, RunClientOnceServed(dir, naming), run);
+      // HelloService is still bound to the stopped server; a new one replaces that binding.
+      using (Program second = new Program("src/Server", dir, naming))
+        AssertFullRun(second, RunClientOnceServed(dir, naming), 1);
     }
+  }
+
+  /// <summary>The client retries while no running server has bound HelloService yet.</summary>
+  static string RunClientOnceServed(string dir, string[] naming)
+  {
+    string clientOut = null;
+    for (int i = 0; i < 100 && (clientOut == null || !clientOut.Contains("Success to get HashMap")); i++)
+    {
+      using Program client = new Program("src/Client", dir, naming);
+      Assert.True(client.Exited(60));
+      clientOut = client.Text;
+    }
+    return clientOut;
   }
 }
 }

@@ -34,8 +34,8 @@ public class Server
       else
       {
         Org.Omg.CosNaming.NamingContextExt rootContext = Org.Omg.CosNaming.NamingContextExtHelper.Narrow(orb.Resolve_Initial_References("NameService"));
-        // Bind fails if HelloService is already bound, for example after an earlier server run.
-        rootContext.Bind(rootContext.To_Name("HelloService"), objRef); 
+        // Rebind replaces a binding of HelloService left, for example, by an earlier server run.
+        rootContext.Rebind(rootContext.To_Name("HelloService"), objRef); 
       }
 
       // Blocks serving requests until the ORB is shut down.
