@@ -140,5 +140,25 @@ public class ProgramsTests
     }
     return clientOut;
   }
+
+  class NullMapServant : demo.HelloApp.HelloInterfaceImpl
+  {
+    public bool BigDecimalRead;
+
+    public override J2ee.Java.Util.HashMap GetHashMap(int arg0) { return null; }
+
+    public override J2ee.Java.Math.BigDecimal bigDecimal { get { BigDecimalRead = true; return null; } set { } }
+  }
+
+  [Fact]
+  public void ClientGoesOnPastANullMap()
+  {
+    string dir = Directory.CreateTempSubdirectory().FullName;
+    NullMapServant servant = new NullMapServant();
+    File.WriteAllText(Path.Combine(dir, "hello.ior"), RemoteTests.Server.Object_To_String(RemoteTests.ServerPOA.Servant_To_Reference(servant)) + "\n");
+    string clientOut = RunClient(dir, "hello.ior");
+    Assert.DoesNotContain("Success to get HashMap", clientOut);
+    Assert.True(servant.BigDecimalRead, clientOut);
+  }
 }
 }

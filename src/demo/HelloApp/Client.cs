@@ -74,12 +74,16 @@ public class Client
 
       tmpMap = helloImpl.GetHashMap(6);
 
-      System.Console.WriteLine("Success to get HashMap");
-      System.Console.WriteLine("Loadfactor = " + tmpMap.LoadFactor());
-      System.Console.WriteLine("Capacity = " + tmpMap.Capacity());
-      // Casts to HashMapImpl to read a field that is not on the HashMap interface.
-      System.Console.WriteLine("Threshhold = " + ((HashMapImpl)tmpMap).treshhold);
-      System.Console.WriteLine("Size = " + tmpMap.Size());
+      // A null map is a legal result; it has no figures to print.
+      if (tmpMap != null)
+      {
+        System.Console.WriteLine("Success to get HashMap");
+        System.Console.WriteLine("Loadfactor = " + tmpMap.LoadFactor());
+        System.Console.WriteLine("Capacity = " + tmpMap.Capacity());
+        // Casts to HashMapImpl to read a field that is not on the HashMap interface.
+        System.Console.WriteLine("Threshhold = " + ((HashMapImpl)tmpMap).treshhold);
+        System.Console.WriteLine("Size = " + tmpMap.Size());
+      }
 
       helloImpl.SetHashMap(tmpMap);
 
