@@ -254,7 +254,7 @@ public class RemoteTests
     Assert.Equal("servant's own", Assert.Throws<MARSHAL>(() => tie.GetDoubleArray()).Message);
 
     HelloInterface impl = Remote(new HelloInterfaceImpl());
-    Assert.Throws<UNKNOWN>(() => impl.vector = null);
+    impl.vector = null;
     Assert.Throws<UNKNOWN>(() => impl.GetHashMap(-1));
     ObjectImpl stub = (ObjectImpl) impl;
     Assert.Throws<BAD_OPERATION>(() => stub._Invoke(stub._Request("noSuchOperation", true)));

@@ -82,11 +82,11 @@ public class HelloInterfaceImpl : HelloInterfacePOA
 
    public override J2ee.Java.Util.Vector vector { 
      get { return null; }
-     // The only setter that looks at its value. A null vector makes Size() throw inside the
-     // servant.
+     // The only setter that looks at its value. A null vector has no size to print.
      set { 
        Console.WriteLine("Recieved vector"); 
-       Console.WriteLine("Vector size : " + value.Size());
+       if (value != null)
+         Console.WriteLine("Vector size : " + value.Size());
      }
    }
 
