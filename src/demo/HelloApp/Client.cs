@@ -29,7 +29,6 @@ public class Client
     p.Add("J2ee.preloadJavaClasses", "true");
     Org.Omg.CORBA.ORB orb = Org.Omg.CORBA.ORB.Init(args, p);
     demo.HelloApp.HelloInterface helloImpl = null;
-    Org.Omg.CORBA.Object objRef = null;
 
     if (args.Length == 1)
     {
@@ -70,9 +69,7 @@ public class Client
 
       J2ee.Java.Lang.Byte[][][][][] tmpArray = helloImpl.byte5Array;
 
-      HashMap tmpMap = null;
-
-      tmpMap = helloImpl.GetHashMap(6);
+      HashMap tmpMap = helloImpl.GetHashMap(6);
 
       // A null map is a legal result; it has no figures to print.
       if (tmpMap != null)
@@ -87,13 +84,10 @@ public class Client
 
       helloImpl.SetHashMap(tmpMap);
 
-      J2ee.Java.Util.Hashtable tmpTbl = null;
-      tmpTbl = helloImpl.hashtable;                    
+      J2ee.Java.Util.Hashtable tmpTbl = helloImpl.hashtable;
       helloImpl.hashtable = tmpTbl;
 
-      J2ee.Java.Util.ArrayList tmpAryList = null;
-      tmpAryList = helloImpl.arrayList;   
-      J2ee.Java.Lang.IntegerImpl tmpInt = new J2ee.Java.Lang.IntegerImpl();
+      J2ee.Java.Util.ArrayList tmpAryList = helloImpl.arrayList;
       helloImpl.arrayList = tmpAryList;
 
       J2ee.Java.Util.Stack tmpStack = helloImpl.stack;
