@@ -8,7 +8,7 @@ namespace demo.HelloApp {
 	/// </summary>
 	public class HelloInterfaceHelper {
 		public static void Insert(Any a, HelloInterface t) {
-			a.Insert_Object((Org.Omg.CORBA.Object) t, Type());
+			a.Insert_Object(t, Type());
 		}
 		public static HelloInterface Extract(Any a) {
 			// A type code mismatch is reported as MARSHAL before extraction is attempted.
@@ -39,7 +39,7 @@ namespace demo.HelloApp {
 			return (HelloInterface) istream.Read_Object(typeof(_HelloInterfaceStub));
 		}
 		public static void Write(OutputStream ostream, HelloInterface value) {
-			ostream.Write_Object((Org.Omg.CORBA.Object) ((ObjectImpl) value));
+			ostream.Write_Object((ObjectImpl) value);
 		}
 		public static HelloInterface Narrow(Org.Omg.CORBA.Object obj) {
 			if (obj == null)

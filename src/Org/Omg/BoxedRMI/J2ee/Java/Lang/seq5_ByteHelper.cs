@@ -8,7 +8,7 @@ namespace Org.Omg.BoxedRMI.J2ee.Java.Lang{
 public class seq5_ByteHelper : Org.Omg.CORBA.Portable.BoxedValueHelper{
 	public static void Insert(Org.Omg.CORBA.Any a, global::J2ee.Java.Lang.Byte[][][][][] t)
 	{
-		 a.Insert_Value((System.Object)t, Type());
+		 a.Insert_Value(t, Type());
 	}
 
 	public static global::J2ee.Java.Lang.Byte[][][][][] Extract(Org.Omg.CORBA.Any a)
@@ -70,7 +70,7 @@ public class seq5_ByteHelper : Org.Omg.CORBA.Portable.BoxedValueHelper{
 		int tmpLength = (int)_is.Read_ULong();
 		tmp = new global::J2ee.Java.Lang.Byte[tmpLength][][][][];
 		for (int i=0; i<tmp.Length;i++)
-		tmp[i] = (global::J2ee.Java.Lang.Byte[][][][])Org.Omg.BoxedRMI.J2ee.Java.Lang.seq4_ByteHelper.Read(_is);
+		tmp[i] = Org.Omg.BoxedRMI.J2ee.Java.Lang.seq4_ByteHelper.Read(_is);
 		return tmp;
 	}
 
