@@ -88,9 +88,11 @@ public class ProgramsTests
     string clientOut;
     using (Program server = new Program("src/Server", dir, "hello.ior"))
     {
-      for (int i = 0; i < 300 && !(File.Exists(Path.Combine(dir, "hello.ior")) && File.ReadAllText(Path.Combine(dir, "hello.ior")).EndsWith("\n")); i++)
-        Thread.Sleep(100);
-      string[] lines = File.ReadAllLines(Path.Combine(dir, "hello.ior"));
+      string written = "";
+      for (int i = 0; i < 300 && !written.EndsWith("\n"); i++, Thread.Sleep(100))
+        try { written = File.ReadAllText(Path.Combine(dir, "hello.ior")); }
+        catch (IOException) { } // not there yet, or still locked by the server writing it
+      string[] lines = written.Split('\n', StringSplitOptions.RemoveEmptyEntries);
       Assert.Single(lines);
       Assert.StartsWith("IOR:", lines[0]);
 
