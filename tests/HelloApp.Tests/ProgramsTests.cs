@@ -92,7 +92,7 @@ public class ProgramsTests
       for (int i = 0; i < 300 && !written.EndsWith("\n"); i++, Thread.Sleep(100))
         try { written = File.ReadAllText(Path.Combine(dir, "hello.ior")); }
         catch (IOException) { } // not there yet, or still locked by the server writing it
-      string[] lines = written.Split('\n', StringSplitOptions.RemoveEmptyEntries);
+      string[] lines = written.Split('\n')[..^1];
       Assert.Single(lines);
       Assert.StartsWith("IOR:", lines[0]);
 
